@@ -1,0 +1,172 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Fensterbauer
+{
+	/// <summary>
+	/// Trägheitsmoment eines Rechteckquerschnitts: I = b·h³/12.
+	/// </summary>
+	public class IRechteck : Form
+	{
+		private double b;
+		private double h;
+		private double I;
+		
+		private IContainer components;
+		public TextBox textBox9;
+		private TextBox textBox1;
+		private TextBox textBox2;
+		private Label label1;
+		private Label label2;
+		private Label label3;
+		private Button button1;
+		private Button button2;
+		private Button button3;
+		
+		public IRechteck()
+		{
+			InitializeComponent();
+		}
+		
+		void Button1_Click(object sender, EventArgs e)
+		{
+			textBox9.Text="";
+			try{
+				b=Convert.ToDouble(textBox1.Text);//Breite in mm
+				h=Convert.ToDouble(textBox2.Text);//Höhe in mm
+				if((b>0) && (h>0)){
+					I=b*Math.Pow(h,3)/12/10000;//mm⁴ in cm⁴
+					textBox9.Text=Convert.ToString(Math.Round(I,2));
+				}
+				else{
+					MessageBox.Show("Bitte prüfen Sie die Eingabe!");
+				}
+			}
+			catch(Exception){
+				MessageBox.Show("Bitte geben Sie in jedes Feld Zahlen ein! \nGegebenenfalls 0 eingeben!");
+			}
+		}
+		
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null) {
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+		
+		private void InitializeComponent()
+		{
+			this.textBox9 = new TextBox();
+			this.textBox1 = new TextBox();
+			this.textBox2 = new TextBox();
+			this.label1 = new Label();
+			this.label2 = new Label();
+			this.label3 = new Label();
+			this.button1 = new Button();
+			this.button2 = new Button();
+			this.button3 = new Button();
+			this.SuspendLayout();
+			// 
+			// label1
+			// 
+			this.label1.AutoSize = true;
+			this.label1.Location = new Point(12, 15);
+			this.label1.Name = "label1";
+			this.label1.Text = "Breite b in mm";
+			// 
+			// textBox1
+			// 
+			this.textBox1.Location = new Point(160, 12);
+			this.textBox1.Name = "textBox1";
+			this.textBox1.Size = new Size(60, 20);
+			this.textBox1.TabIndex = 0;
+			// 
+			// label2
+			// 
+			this.label2.AutoSize = true;
+			this.label2.Location = new Point(12, 41);
+			this.label2.Name = "label2";
+			this.label2.Text = "Höhe h in mm";
+			// 
+			// textBox2
+			// 
+			this.textBox2.Location = new Point(160, 38);
+			this.textBox2.Name = "textBox2";
+			this.textBox2.Size = new Size(60, 20);
+			this.textBox2.TabIndex = 1;
+			// 
+			// button1
+			// 
+			this.button1.Location = new Point(240, 34);
+			this.button1.Name = "button1";
+			this.button1.Size = new Size(90, 29);
+			this.button1.TabIndex = 2;
+			this.button1.Text = "berechne";
+			this.button1.UseVisualStyleBackColor = true;
+			this.button1.Click += new EventHandler(this.Button1_Click);
+			// 
+			// label3
+			// 
+			this.label3.AutoSize = true;
+			this.label3.Location = new Point(12, 81);
+			this.label3.Name = "label3";
+			this.label3.Text = "I in cm⁴";
+			// 
+			// textBox9
+			// 
+			this.textBox9.BackColor = Color.FromArgb(255, 192, 192);
+			this.textBox9.Location = new Point(160, 78);
+			this.textBox9.Name = "textBox9";
+			this.textBox9.ReadOnly = true;
+			this.textBox9.Size = new Size(60, 20);
+			this.textBox9.TabStop = false;
+			// 
+			// button2
+			// 
+			this.button2.DialogResult = DialogResult.OK;
+			this.button2.Location = new Point(140, 115);
+			this.button2.Name = "button2";
+			this.button2.Size = new Size(90, 29);
+			this.button2.TabIndex = 3;
+			this.button2.Text = "OK";
+			this.button2.UseVisualStyleBackColor = true;
+			// 
+			// button3
+			// 
+			this.button3.DialogResult = DialogResult.Cancel;
+			this.button3.Location = new Point(240, 115);
+			this.button3.Name = "button3";
+			this.button3.Size = new Size(90, 29);
+			this.button3.TabIndex = 4;
+			this.button3.Text = "Abbrechen";
+			this.button3.UseVisualStyleBackColor = true;
+			// 
+			// IRechteck
+			// 
+			this.AcceptButton = this.button1;
+			this.BackColor = SystemColors.Window;
+			this.CancelButton = this.button3;
+			this.ClientSize = new Size(345, 160);
+			this.Controls.Add(this.label1);
+			this.Controls.Add(this.textBox1);
+			this.Controls.Add(this.label2);
+			this.Controls.Add(this.textBox2);
+			this.Controls.Add(this.button1);
+			this.Controls.Add(this.label3);
+			this.Controls.Add(this.textBox9);
+			this.Controls.Add(this.button2);
+			this.Controls.Add(this.button3);
+			this.FormBorderStyle = FormBorderStyle.FixedDialog;
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
+			this.Name = "IRechteck";
+			this.StartPosition = FormStartPosition.CenterParent;
+			this.Text = "I vorh. Rechteck";
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+	}
+}
