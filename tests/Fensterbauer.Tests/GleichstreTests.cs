@@ -11,7 +11,7 @@ namespace Fensterbauer.Tests
 	public class GleichstreTests
 	{
 		// L 2100 is fixed in the test version; b1 1000, b2 0, w 0.5, f 7, L/300.
-		static void Input(Form main, double f, double ivorh)
+		internal static void Input(Form main, double f, double ivorh)
 		{
 			Ui.Set(main, "textBox3", 1000);
 			Ui.Set(main, "textBox5", 0);
