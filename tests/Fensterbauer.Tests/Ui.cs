@@ -19,8 +19,7 @@ namespace Fensterbauer.Tests
 		{
 			error = null;
 			var thread = new Thread(() => {
-				var main = new Gleichstre();
-				try { main.Show(); body(main); }
+				try { var main = new Gleichstre(); main.Show(); body(main); }
 				catch (Exception e) { error = error ?? e; }
 				finally { foreach (var f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose(); }
 			});
