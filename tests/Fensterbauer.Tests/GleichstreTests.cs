@@ -53,11 +53,9 @@ namespace Fensterbauer.Tests
 			Ui.Run(main => {
 				Input(main, 7, 10);
 				Ui.Set(main, "textBox3", "");
-				Assert.NotNull(Ui.Answer(box => box.Close(), () => Ui.Click(main, "button1")));
-				Assert.Equal("", Ui.Text(main, "textBox9"));
+				Ui.NoResult(main, "textBox9");
 				Ui.Set(main, "textBox3", -1);
-				Assert.NotNull(Ui.Answer(box => box.Close(), () => Ui.Click(main, "button1")));
-				Assert.Equal("", Ui.Text(main, "textBox11"));
+				Ui.NoResult(main, "textBox11");
 			});
 		}
 

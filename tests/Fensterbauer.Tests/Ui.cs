@@ -57,6 +57,13 @@ namespace Fensterbauer.Tests
 				.Single(i => i.Text == text).PerformClick();
 		}
 
+		// berechne (button1) must show a message box and leave the result field empty.
+		public static void NoResult(Form form, string result)
+		{
+			Assert.NotNull(Answer(box => box.Close(), () => Click(form, "button1")));
+			Assert.Equal("", Text(form, result));
+		}
+
 		// Answers the modal dialog that the next step opens, from the UI thread, and returns
 		// what the dialog was; the answer must close it.
 		public static Form Answer(Action<Form> answer, Action step)

@@ -35,8 +35,7 @@ namespace Fensterbauer.Tests
 				Ui.Set(wb, "textBox6", 220.5);
 				foreach (var sigma in new[] { "0", "x" }) {
 					Ui.Set(wb, "textBox1", sigma);
-					Assert.NotNull(Ui.Answer(box => box.Close(), () => Ui.Click(wb, "button1")));
-					Assert.Equal("", Ui.Text(wb, "textBox2"));
+					Ui.NoResult(wb, "textBox2");
 				}
 			});
 		}

@@ -31,12 +31,6 @@ namespace Fensterbauer.Tests
 			return Ui.Text(d, result);
 		}
 
-		static void NoResult(Form d, string result)
-		{
-			Assert.NotNull(Ui.Answer(box => box.Close(), () => Ui.Click(d, "button1")));
-			Assert.Equal("", Ui.Text(d, result));
-		}
-
 		[Fact]
 		public void WindlastBerechnenPutsWIntoTheMainWindow()
 		{
@@ -66,7 +60,7 @@ namespace Fensterbauer.Tests
 				Assert.Equal("1.55", Berechne(d, 6, 2, "textBox6"));
 				Ui.Find<ComboBox>(d, "comboBox1").SelectedIndex = 7;
 				Ui.Find<ComboBox>(d, "comboBox2").SelectedIndex = 1;
-				NoResult(d, "textBox8");
+				Ui.NoResult(d, "textBox8");
 			});
 		}
 
@@ -93,7 +87,7 @@ namespace Fensterbauer.Tests
 				}
 				foreach (var z in new[] { 0, 301 }) {
 					Ui.Set(d, "textBox1", z);
-					NoResult(d, "textBox10");
+					Ui.NoResult(d, "textBox10");
 				}
 			});
 		}
@@ -103,7 +97,7 @@ namespace Fensterbauer.Tests
 		{
 			Assert.Equal("", Open(Vereinfacht, d => {
 				Ui.Set(d, "textBox4", "x");
-				NoResult(d, "textBox8");
+				Ui.NoResult(d, "textBox8");
 			}));
 		}
 	}
