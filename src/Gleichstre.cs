@@ -227,6 +227,8 @@ namespace Fensterbauer
 	           	bx=b1+b2;
 				}catch(Exception){
 				MessageBox.Show("Bitte prüfen Sie Ihre Eingaben!");
+				wind.Dispose();
+				return;
      			}
 	        
 			}
@@ -250,6 +252,7 @@ namespace Fensterbauer
 		{
 			Windlastzone winz = new Windlastzone();
             winz.ShowDialog();
+            winz.Dispose();
 		}
 		void RechteckToolStripMenuItem_Click(object sender, EventArgs e)
 		{
@@ -281,16 +284,19 @@ namespace Fensterbauer
 		{
 			IV68_I iv68=new IV68_I();
 			iv68.ShowDialog();
+			iv68.Dispose();
 		}
 		void IV78ToolStripMenuItem_Click_1(object sender, EventArgs e)
 		{
 			IV78_I iv78=new IV78_I();
 			iv78.ShowDialog();
+			iv78.Dispose();
 		}
 		void DateiDruckenToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			Message newMessage = new Message();
 			newMessage.ShowDialog();
+			newMessage.Dispose();
 		}
 		
 		/// <summary>
@@ -377,6 +383,8 @@ namespace Fensterbauer
 	           	bx=b1+b2;
 				}catch(Exception){
 				MessageBox.Show("Bitte prüfen Sie Ihre Eingaben!");
+				wind.Dispose();
+				return;
      			}
 	        
 			}
@@ -461,7 +469,11 @@ namespace Fensterbauer
 				wb.Show();
 			}
 			else{
-				Application.OpenForms[wb.Name].Activate();
+				WerfBerech open=(WerfBerech)Application.OpenForms[wb.Name];
+				open.textBox6.Text=wb.textBox6.Text;
+				open.textBox13.Text=wb.textBox13.Text;
+				open.Activate();
+				wb.Dispose();
 			}
 		}
 		void DateiÖffnenToolStripMenuItem_Click(object sender, EventArgs e)
@@ -469,6 +481,7 @@ namespace Fensterbauer
 			
 			Message newMessage = new Message();
 			newMessage.ShowDialog();
+			newMessage.Dispose();
 		}
 		
 		void DateiSpeichernToolStripMenuItem_Click(object sender, EventArgs e)
@@ -484,6 +497,7 @@ namespace Fensterbauer
 			fg.OverwritePrompt=true;
 			fg.ValidateNames=true;
 			if(fg.ShowDialog()!=DialogResult.OK){
+				fg.Dispose();
 				return;
 			}
 			try
@@ -507,6 +521,7 @@ namespace Fensterbauer
 			{
 				MessageBox.Show("Datei kann nicht geschrieben werden!");				
 			}
+			fg.Dispose();
 		}
 		void RechnerToolStripMenuItem1_Click(object sender, EventArgs e)
 		{
@@ -543,6 +558,8 @@ namespace Fensterbauer
 	           	bx=b1+b2;//Gesamtbreite
 				}catch(Exception){
 				MessageBox.Show("Bitte prüfen Sie Ihre Eingaben!");
+				wind.Dispose();
+				return;
      			}
 	        
 			}

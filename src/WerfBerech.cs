@@ -50,6 +50,11 @@ namespace Fensterbauer
 				MessageBox.Show("Bitte geben Sie in jedes Feld Zahlen ein! \nGegebenenfalls 0 eingeben!");
 			}
 		}
+		// Ein neues M, ob eingegeben oder vom Hauptfenster übernommen, löscht W erf.
+		void TextBox6_TextChanged(object sender, EventArgs e)
+		{
+			textBox2.Text="";
+		}
 		void Button2_Click(object sender, EventArgs e)
 		{
 			Close();
@@ -105,6 +110,7 @@ namespace Fensterbauer
 			this.textBox6.Name = "textBox6";
 			this.textBox6.Size = new Size(70, 20);
 			this.textBox6.TabIndex = 0;
+			this.textBox6.TextChanged += new EventHandler(this.TextBox6_TextChanged);
 			// 
 			// label3
 			// 
