@@ -33,7 +33,7 @@ namespace Fensterbauer
             }
             // Calculating the real fmax
             fmax = Af * (wf / (1000 * C1)) * (Apg * Apg / (df * df * df));
-            return Convert.ToDouble(fmax);
+            return fmax;
         }
     }
 }
