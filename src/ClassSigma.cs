@@ -14,7 +14,7 @@ namespace Fensterbauer
             C1 = 70000;
             sigma = 0;
             Apg = Lks * Lls;
-            // Lks should not exceed Lls; with B > 1, lines 74 and 76 produce NaN or out-of-range
+            // Lks should not exceed Lls; with B > 1, my and B1 below produce NaN or out-of-range
             // factors.
             B = Lks / Lls;
             // calculatin des Wertes

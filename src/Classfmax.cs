@@ -16,7 +16,7 @@ namespace Fensterbauer
             fmax = 0;
             E = 0.22;
             Af = 0;
-            // Area and aspect ratio. Lkf should not exceed Llf: with B > 1, line 27 raises a
+            // Area and aspect ratio. Lkf should not exceed Llf: with B > 1, Kf raises a
             // negative base to a fractional power and gives NaN.
             Apg = Lkf * Llf;
             B = Lkf / Llf;

@@ -552,7 +552,7 @@ namespace Fensterbauer
 			WindlastRegel wind = new WindlastRegel();
             if(textBox4.Text!=string.Empty && textBox3.Text!=string.Empty && textBox5.Text!=string.Empty){
 				try{
-				L= Convert.ToDouble(textBox4.Text);//Gesamtbreite
+				L= Convert.ToDouble(textBox4.Text);//Stützweite
 	           	b1= Convert.ToDouble(textBox3.Text);//B1
 	           	b2=Convert.ToDouble(textBox5.Text);//B2
 	           	bx=b1+b2;//Gesamtbreite
