@@ -71,7 +71,7 @@ namespace Fensterbauer
 		private Label label22;
 		private Label label23;
 		private TextBox textBox9;
-		private ToolStripMenuItem iVorhToolStripMenuItem;
+		private ToolStripMenuItem lastannahmenToolStripMenuItem;
 		private ToolStripMenuItem wNachDIN1055ToolStripMenuItem;
 		private ToolStripMenuItem dateiSchließenToolStripMenuItem;
 		private ToolStripMenuItem windlastzonenToolStripMenuItem;
@@ -309,7 +309,7 @@ namespace Fensterbauer
 			Font Testfont= new Font("Arial Unicode MS",11,System.Drawing.FontStyle.Regular);
 			Font Testfont2= new Font("Arial Unicode MS",11,System.Drawing.FontStyle.Underline );
 			Font Testfont3= new Font("Arial Unicode MS",10,System.Drawing.FontStyle.Regular );
-			Brush rotBrush = Brushes.Black;
+			Brush schwarzBrush = Brushes.Black;
 			
 			e.Graphics.DrawImage(pictureBox1.Image,50,50,pictureBox1.Width,pictureBox1.Height);//Bitmap wird geladen
 			
@@ -318,58 +318,58 @@ namespace Fensterbauer
             str = "Software by: \n";
             str += "Musterfirma \n";
             str += "info@musterfirma.example";
-			grfx.DrawString(str, Testfont3, rotBrush, 500, 1070); //Fußzeile
+			grfx.DrawString(str, Testfont3, schwarzBrush, 500, 1070); //Fußzeile
 			
 			string str9 = String.Format("Datum: {0}, Projekt: {1} ",DateTime.Now,textBox13.Text);
-            grfx.DrawString(str9, Testfont2, rotBrush, 50, 420);
+            grfx.DrawString(str9, Testfont2, schwarzBrush, 50, 420);
 			
 			string str1 = "Berechnung der freitragenden Rahmenteile: Gleichstreckenlast";
-			grfx.DrawString(str1, Testfont, rotBrush, 50, 440);
+			grfx.DrawString(str1, Testfont, schwarzBrush, 50, 440);
 			
 			string str7 = "! Vereinfachtes Verfahren !";
-			grfx.DrawString(str7, Testfont, rotBrush, 50, 460);
+			grfx.DrawString(str7, Testfont, schwarzBrush, 50, 460);
 			
 			string str2 = "Eingabe: ";
-			grfx.DrawString(str2, Testfont2, rotBrush, 50, 500);
+			grfx.DrawString(str2, Testfont2, schwarzBrush, 50, 500);
 			
 			string str3 = String.Format("Stützweite L = {0} mm",textBox4.Text); 
-			grfx.DrawString(str3, Testfont, rotBrush, 50, 520);
+			grfx.DrawString(str3, Testfont, schwarzBrush, 50, 520);
 			
 			string str4 = String.Format("Belastungsbreite b₁ = {0} mm", textBox3.Text ); 
-			grfx.DrawString(str4, Testfont, rotBrush, 50, 540);
+			grfx.DrawString(str4, Testfont, schwarzBrush, 50, 540);
 			
 			string str5 = String.Format("Belastungsbreite b₂ = {0} mm",textBox5.Text); 
-			grfx.DrawString(str5, Testfont, rotBrush, 50, 560);
+			grfx.DrawString(str5, Testfont, schwarzBrush, 50, 560);
 			
 			string str6 = String.Format("Windlast w = {0} kN/m²",textBox6.Text); 
-			grfx.DrawString(str6, Testfont, rotBrush, 50, 580);
+			grfx.DrawString(str6, Testfont, schwarzBrush, 50, 580);
 			
 			string str10 = String.Format("E-Modul = {0} N/mm²",textBox7.Text); 
-			grfx.DrawString(str10, Testfont, rotBrush, 50, 600);
+			grfx.DrawString(str10, Testfont, schwarzBrush, 50, 600);
 			
 			string str11 = String.Format("Durchbiegung max., zul. = {0} mm",textBox8.Text); 
-			grfx.DrawString(str11, Testfont, rotBrush, 50, 620);
+			grfx.DrawString(str11, Testfont, schwarzBrush, 50, 620);
 			
 			string str12 = String.Format("Durchbiegung L/{0}",textBox12.Text); 
-			grfx.DrawString(str12, Testfont, rotBrush, 50, 640);
+			grfx.DrawString(str12, Testfont, schwarzBrush, 50, 640);
 			
 			string str13 = String.Format("vorhandenes Trägheitsmoment = {0} cm⁴",textBox10.Text); 
-			grfx.DrawString(str13, Testfont, rotBrush, 50,660 );
+			grfx.DrawString(str13, Testfont, schwarzBrush, 50,660 );
 			
 			
 			string str20 = "Ergebnis: ";
-			grfx.DrawString(str20, Testfont2, rotBrush, 50, 700);
+			grfx.DrawString(str20, Testfont2, schwarzBrush, 50, 700);
 			
 			// This prints the Ierf field, not textBox9. Editing an input clears the text boxes but
 			// not this field, so the page shows the last successful calculation.
 			string str21 = String.Format("erforderliches Trägheitsmoment = {0} cm⁴ bei Gleichstreckenlast",Ierf); 
-			grfx.DrawString(str21, Testfont, rotBrush, 50, 720);
+			grfx.DrawString(str21, Testfont, schwarzBrush, 50, 720);
 			
 			string str22 = String.Format("maximales Biegemoment = {0} Nm bei Gleichstreckenlast",mb); 
-			grfx.DrawString(str22, Testfont, rotBrush, 50, 740);		
+			grfx.DrawString(str22, Testfont, schwarzBrush, 50, 740);		
 			
 			string str23 = String.Format("{0}",textBox11.Text); 
-			grfx.DrawString(str23, Testfont, rotBrush, 50, 760);	
+			grfx.DrawString(str23, Testfont, schwarzBrush, 50, 760);	
 
 		}
 		void button3_Click(object sender, EventArgs e)
@@ -616,7 +616,7 @@ namespace Fensterbauer
 			this.dateiSpeichernToolStripMenuItem = new ToolStripMenuItem();
 			this.dateiDruckenToolStripMenuItem = new ToolStripMenuItem();
 			this.dateiSchließenToolStripMenuItem = new ToolStripMenuItem();
-			this.iVorhToolStripMenuItem = new ToolStripMenuItem();
+			this.lastannahmenToolStripMenuItem = new ToolStripMenuItem();
 			this.wNachDIN1055ToolStripMenuItem = new ToolStripMenuItem();
 			this.windlastRegelfallToolStripMenuItem = new ToolStripMenuItem();
 			this.windlastzonenToolStripMenuItem = new ToolStripMenuItem();
@@ -919,7 +919,7 @@ namespace Fensterbauer
 			// 
 			this.menuStrip1.Items.AddRange(new ToolStripItem[] {
 			this.dateiToolStripMenuItem,
-			this.iVorhToolStripMenuItem,
+			this.lastannahmenToolStripMenuItem,
 			this.iVorhBerechnenToolStripMenuItem,
 			this.sonstigesToolStripMenuItem});
 			this.menuStrip1.Location = new Point(0, 0);
@@ -968,15 +968,15 @@ namespace Fensterbauer
 			this.dateiSchließenToolStripMenuItem.Text = "Datei schließen";
 			this.dateiSchließenToolStripMenuItem.Click += new EventHandler(this.DateiSchließenToolStripMenuItem_Click);
 			// 
-			// iVorhToolStripMenuItem
+			// lastannahmenToolStripMenuItem
 			// 
-			this.iVorhToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
+			this.lastannahmenToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
 			this.wNachDIN1055ToolStripMenuItem,
 			this.windlastRegelfallToolStripMenuItem,
 			this.windlastzonenToolStripMenuItem});
-			this.iVorhToolStripMenuItem.Name = "iVorhToolStripMenuItem";
-			this.iVorhToolStripMenuItem.Size = new Size(97, 20);
-			this.iVorhToolStripMenuItem.Text = "Lastannahmen";
+			this.lastannahmenToolStripMenuItem.Name = "lastannahmenToolStripMenuItem";
+			this.lastannahmenToolStripMenuItem.Size = new Size(97, 20);
+			this.lastannahmenToolStripMenuItem.Text = "Lastannahmen";
 			// 
 			// wNachDIN1055ToolStripMenuItem
 			// 
